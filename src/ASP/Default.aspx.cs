@@ -6,6 +6,558 @@ namespace ASP
 {
     public partial class admin_passwordresetportal_systemsettings_default_aspx : global::admin_passwordresetportal_systemsettings_default
     {
+        [System.Diagnostics.DebuggerNonUserCode]
+        private global::System.Web.UI.LiteralControl __BuildControl__control21()
+        {
+            global::System.Web.UI.LiteralControl __ctrl;
+            __ctrl = new global::System.Web.UI.LiteralControl("\r\n                <!-- Beginning of Active Directory Options Tab -->\r\n                ");
+
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 7184, 86, true });
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private global::Telerik.Web.UI.RadPageView __BuildControlActiveDirectoryOptionsPage()
+        {
+            global::Telerik.Web.UI.RadPageView __ctrl;
+            this.ActiveDirectoryOptionsPage = __ctrl = new Telerik.Web.UI.RadPageView();
+
+            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(this);
+            __ctrl.ID = "ActiveDirectoryOptionsPage";
+
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 7270, 14520, false });
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private global::System.Web.UI.LiteralControl __BuildControl__control141()
+        {
+            global::System.Web.UI.LiteralControl __ctrl;
+            __ctrl = new global::System.Web.UI.LiteralControl("\r\n                <!-- End of Active Directory Options Tab -->\r\n\r\n                <!-- Beginning of Branding Tab -->\r\n                ");
+
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 21790, 134, true });
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private global::System.Web.UI.LiteralControl __BuildControl__control190()
+        {
+            global::System.Web.UI.LiteralControl __ctrl;
+            __ctrl = new global::System.Web.UI.LiteralControl("\r\n                <!-- End of Miscellaneous Tab -->\r\n\r\n                <!-- Beginning of PasswordExpiryReminderPage Tab -->\r\n                ");
+
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 35720, 141, true });
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private global::System.Web.UI.LiteralControl __BuildControl__control191()
+        {
+            global::System.Web.UI.LiteralControl __ctrl;
+            // Opens the tab, its settings fieldset and the div that control238 closes, and labels the
+            // days list added right after it.
+            __ctrl = new global::System.Web.UI.LiteralControl("\r\n                    <div style=\"padding: 10px;\">\r\n                        <br />\r\n                        <fieldset style=\"width: 890px; height: 100%;\">\r\n                            <legend class=\"title\">Password Expiry Reminder Settings</legend>\r\n                                <div style=\"padding: 10px;\">\r\n                                    <strong>Days Before Expiry:</strong>\r\n                                    ");
+
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 35929, 422, true });
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control193()
+        {
+            global::System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new global::System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "1";
+            __ctrl.Value = "1";
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control194()
+        {
+            global::System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new global::System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "3";
+            __ctrl.Value = "3";
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control195()
+        {
+            global::System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new global::System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "5";
+            __ctrl.Value = "5";
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control196()
+        {
+            global::System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new global::System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "7";
+            __ctrl.Value = "7";
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control197()
+        {
+            global::System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new global::System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "14";
+            __ctrl.Value = "14";
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private void __BuildControl__control192(System.Web.UI.WebControls.ListItemCollection __ctrl)
+        {
+            global::System.Web.UI.WebControls.ListItem __ctrl1 = __BuildControl__control193();
+            __ctrl.Add(__ctrl1);
+            global::System.Web.UI.WebControls.ListItem __ctrl2 = __BuildControl__control194();
+            __ctrl.Add(__ctrl2);
+            global::System.Web.UI.WebControls.ListItem __ctrl3 = __BuildControl__control195();
+            __ctrl.Add(__ctrl3);
+            global::System.Web.UI.WebControls.ListItem __ctrl4 = __BuildControl__control196();
+            __ctrl.Add(__ctrl4);
+            global::System.Web.UI.WebControls.ListItem __ctrl5 = __BuildControl__control197();
+            __ctrl.Add(__ctrl5);
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private global::System.Web.UI.WebControls.CheckBoxList __BuildControlSendReminderEmailDays()
+        {
+            global::System.Web.UI.WebControls.CheckBoxList __ctrl;
+            this.SendReminderEmailDays = __ctrl = new global::System.Web.UI.WebControls.CheckBoxList();
+
+            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(this);
+            __ctrl.ID = "SendReminderEmailDays";
+            // Days before expiry on which the reminder goes out; Text and Value are the same day count.
+            __BuildControl__control192(__ctrl.Items);
+
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 36351, 395, false });
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private global::System.Web.UI.LiteralControl __BuildControl__control198()
+        {
+            global::System.Web.UI.LiteralControl __ctrl;
+            // Opens the send-time table that control238 closes; the hour box goes in its first cell.
+            __ctrl = new global::System.Web.UI.LiteralControl("\r\n                                    <br />\r\n                                <table border=\"0\" cellpadding=\"0\" cellspacing=\"0\">\r\n                                    <tr>\r\n                                        <td style=\"vertical-align: top;\">\r\n                                            <strong>Send Time:</strong>&nbsp;\r\n                                        </td>\r\n                                        <td style=\"vertical-align: top;\">\r\n                                                    ");
+
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 36746, 500, true });
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private Telerik.Web.UI.RadComboBoxItem __BuildControl__control200()
+        {
+            Telerik.Web.UI.RadComboBoxItem __ctrl;
+            __ctrl = new Telerik.Web.UI.RadComboBoxItem();
+            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(this);
+            __ctrl.Text = "00";
+            __ctrl.Value = "00";
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 37505, 48, false });
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private Telerik.Web.UI.RadComboBoxItem __BuildControl__control201()
+        {
+            Telerik.Web.UI.RadComboBoxItem __ctrl;
+            __ctrl = new Telerik.Web.UI.RadComboBoxItem();
+            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(this);
+            __ctrl.Text = "01";
+            __ctrl.Value = "01";
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 37607, 48, false });
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private Telerik.Web.UI.RadComboBoxItem __BuildControl__control202()
+        {
+            Telerik.Web.UI.RadComboBoxItem __ctrl;
+            __ctrl = new Telerik.Web.UI.RadComboBoxItem();
+            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(this);
+            __ctrl.Text = "02";
+            __ctrl.Value = "02";
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 37709, 48, false });
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private Telerik.Web.UI.RadComboBoxItem __BuildControl__control203()
+        {
+            Telerik.Web.UI.RadComboBoxItem __ctrl;
+            __ctrl = new Telerik.Web.UI.RadComboBoxItem();
+            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(this);
+            __ctrl.Text = "03";
+            __ctrl.Value = "03";
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 37811, 48, false });
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private Telerik.Web.UI.RadComboBoxItem __BuildControl__control204()
+        {
+            Telerik.Web.UI.RadComboBoxItem __ctrl;
+            __ctrl = new Telerik.Web.UI.RadComboBoxItem();
+            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(this);
+            __ctrl.Text = "04";
+            __ctrl.Value = "04";
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 37913, 48, false });
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private Telerik.Web.UI.RadComboBoxItem __BuildControl__control205()
+        {
+            Telerik.Web.UI.RadComboBoxItem __ctrl;
+            __ctrl = new Telerik.Web.UI.RadComboBoxItem();
+            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(this);
+            __ctrl.Text = "05";
+            __ctrl.Value = "05";
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 38015, 48, false });
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private Telerik.Web.UI.RadComboBoxItem __BuildControl__control206()
+        {
+            Telerik.Web.UI.RadComboBoxItem __ctrl;
+            __ctrl = new Telerik.Web.UI.RadComboBoxItem();
+            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(this);
+            __ctrl.Text = "06";
+            __ctrl.Value = "06";
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 38117, 48, false });
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private Telerik.Web.UI.RadComboBoxItem __BuildControl__control207()
+        {
+            Telerik.Web.UI.RadComboBoxItem __ctrl;
+            __ctrl = new Telerik.Web.UI.RadComboBoxItem();
+            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(this);
+            __ctrl.Text = "07";
+            __ctrl.Value = "07";
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 38219, 48, false });
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private Telerik.Web.UI.RadComboBoxItem __BuildControl__control208()
+        {
+            Telerik.Web.UI.RadComboBoxItem __ctrl;
+            __ctrl = new Telerik.Web.UI.RadComboBoxItem();
+            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(this);
+            __ctrl.Text = "08";
+            __ctrl.Value = "08";
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 38321, 48, false });
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private Telerik.Web.UI.RadComboBoxItem __BuildControl__control209()
+        {
+            Telerik.Web.UI.RadComboBoxItem __ctrl;
+            __ctrl = new Telerik.Web.UI.RadComboBoxItem();
+            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(this);
+            __ctrl.Text = "09";
+            __ctrl.Value = "09";
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 38423, 48, false });
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private Telerik.Web.UI.RadComboBoxItem __BuildControl__control210()
+        {
+            Telerik.Web.UI.RadComboBoxItem __ctrl;
+            __ctrl = new Telerik.Web.UI.RadComboBoxItem();
+            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(this);
+            __ctrl.Text = "10";
+            __ctrl.Value = "10";
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 38525, 48, false });
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private Telerik.Web.UI.RadComboBoxItem __BuildControl__control211()
+        {
+            Telerik.Web.UI.RadComboBoxItem __ctrl;
+            __ctrl = new Telerik.Web.UI.RadComboBoxItem();
+            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(this);
+            __ctrl.Text = "11";
+            __ctrl.Value = "11";
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 38627, 48, false });
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private Telerik.Web.UI.RadComboBoxItem __BuildControl__control212()
+        {
+            Telerik.Web.UI.RadComboBoxItem __ctrl;
+            __ctrl = new Telerik.Web.UI.RadComboBoxItem();
+            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(this);
+            __ctrl.Text = "12";
+            __ctrl.Value = "12";
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 38729, 48, false });
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private Telerik.Web.UI.RadComboBoxItem __BuildControl__control213()
+        {
+            Telerik.Web.UI.RadComboBoxItem __ctrl;
+            __ctrl = new Telerik.Web.UI.RadComboBoxItem();
+            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(this);
+            __ctrl.Text = "13";
+            __ctrl.Value = "13";
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 38831, 48, false });
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private Telerik.Web.UI.RadComboBoxItem __BuildControl__control214()
+        {
+            Telerik.Web.UI.RadComboBoxItem __ctrl;
+            __ctrl = new Telerik.Web.UI.RadComboBoxItem();
+            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(this);
+            __ctrl.Text = "14";
+            __ctrl.Value = "14";
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 38933, 48, false });
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private Telerik.Web.UI.RadComboBoxItem __BuildControl__control215()
+        {
+            Telerik.Web.UI.RadComboBoxItem __ctrl;
+            __ctrl = new Telerik.Web.UI.RadComboBoxItem();
+            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(this);
+            __ctrl.Text = "15";
+            __ctrl.Value = "15";
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 39035, 48, false });
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private Telerik.Web.UI.RadComboBoxItem __BuildControl__control216()
+        {
+            Telerik.Web.UI.RadComboBoxItem __ctrl;
+            __ctrl = new Telerik.Web.UI.RadComboBoxItem();
+            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(this);
+            __ctrl.Text = "16";
+            __ctrl.Value = "16";
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 39137, 48, false });
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private Telerik.Web.UI.RadComboBoxItem __BuildControl__control217()
+        {
+            Telerik.Web.UI.RadComboBoxItem __ctrl;
+            __ctrl = new Telerik.Web.UI.RadComboBoxItem();
+            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(this);
+            __ctrl.Text = "17";
+            __ctrl.Value = "17";
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 39239, 48, false });
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private Telerik.Web.UI.RadComboBoxItem __BuildControl__control218()
+        {
+            Telerik.Web.UI.RadComboBoxItem __ctrl;
+            __ctrl = new Telerik.Web.UI.RadComboBoxItem();
+            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(this);
+            __ctrl.Text = "18";
+            __ctrl.Value = "18";
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 39341, 48, false });
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private Telerik.Web.UI.RadComboBoxItem __BuildControl__control219()
+        {
+            Telerik.Web.UI.RadComboBoxItem __ctrl;
+            __ctrl = new Telerik.Web.UI.RadComboBoxItem();
+            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(this);
+            __ctrl.Text = "19";
+            __ctrl.Value = "19";
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 39443, 48, false });
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private Telerik.Web.UI.RadComboBoxItem __BuildControl__control220()
+        {
+            Telerik.Web.UI.RadComboBoxItem __ctrl;
+            __ctrl = new Telerik.Web.UI.RadComboBoxItem();
+            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(this);
+            __ctrl.Text = "20";
+            __ctrl.Value = "20";
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 39545, 48, false });
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private Telerik.Web.UI.RadComboBoxItem __BuildControl__control221()
+        {
+            Telerik.Web.UI.RadComboBoxItem __ctrl;
+            __ctrl = new Telerik.Web.UI.RadComboBoxItem();
+            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(this);
+            __ctrl.Text = "21";
+            __ctrl.Value = "21";
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 39647, 48, false });
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private Telerik.Web.UI.RadComboBoxItem __BuildControl__control222()
+        {
+            Telerik.Web.UI.RadComboBoxItem __ctrl;
+            __ctrl = new Telerik.Web.UI.RadComboBoxItem();
+            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(this);
+            __ctrl.Text = "22";
+            __ctrl.Value = "22";
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 39749, 48, false });
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private Telerik.Web.UI.RadComboBoxItem __BuildControl__control223()
+        {
+            Telerik.Web.UI.RadComboBoxItem __ctrl;
+            __ctrl = new Telerik.Web.UI.RadComboBoxItem();
+            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(this);
+            __ctrl.Text = "23";
+            __ctrl.Value = "23";
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 39851, 48, false });
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private void __BuildControl__control199(Telerik.Web.UI.RadComboBoxItemCollection __ctrl)
+        {
+            Telerik.Web.UI.RadComboBoxItem __ctrl1 = __BuildControl__control200();
+            __ctrl.Add(__ctrl1);
+            Telerik.Web.UI.RadComboBoxItem __ctrl2 = __BuildControl__control201();
+            __ctrl.Add(__ctrl2);
+            Telerik.Web.UI.RadComboBoxItem __ctrl3 = __BuildControl__control202();
+            __ctrl.Add(__ctrl3);
+            Telerik.Web.UI.RadComboBoxItem __ctrl4 = __BuildControl__control203();
+            __ctrl.Add(__ctrl4);
+            Telerik.Web.UI.RadComboBoxItem __ctrl5 = __BuildControl__control204();
+            __ctrl.Add(__ctrl5);
+            Telerik.Web.UI.RadComboBoxItem __ctrl6 = __BuildControl__control205();
+            __ctrl.Add(__ctrl6);
+            Telerik.Web.UI.RadComboBoxItem __ctrl7 = __BuildControl__control206();
+            __ctrl.Add(__ctrl7);
+            Telerik.Web.UI.RadComboBoxItem __ctrl8 = __BuildControl__control207();
+            __ctrl.Add(__ctrl8);
+            Telerik.Web.UI.RadComboBoxItem __ctrl9 = __BuildControl__control208();
+            __ctrl.Add(__ctrl9);
+            Telerik.Web.UI.RadComboBoxItem __ctrl10 = __BuildControl__control209();
+            __ctrl.Add(__ctrl10);
+            Telerik.Web.UI.RadComboBoxItem __ctrl11 = __BuildControl__control210();
+            __ctrl.Add(__ctrl11);
+            Telerik.Web.UI.RadComboBoxItem __ctrl12 = __BuildControl__control211();
+            __ctrl.Add(__ctrl12);
+            Telerik.Web.UI.RadComboBoxItem __ctrl13 = __BuildControl__control212();
+            __ctrl.Add(__ctrl13);
+            Telerik.Web.UI.RadComboBoxItem __ctrl14 = __BuildControl__control213();
+            __ctrl.Add(__ctrl14);
+            Telerik.Web.UI.RadComboBoxItem __ctrl15 = __BuildControl__control214();
+            __ctrl.Add(__ctrl15);
+            Telerik.Web.UI.RadComboBoxItem __ctrl16 = __BuildControl__control215();
+            __ctrl.Add(__ctrl16);
+            Telerik.Web.UI.RadComboBoxItem __ctrl17 = __BuildControl__control216();
+            __ctrl.Add(__ctrl17);
+            Telerik.Web.UI.RadComboBoxItem __ctrl18 = __BuildControl__control217();
+            __ctrl.Add(__ctrl18);
+            Telerik.Web.UI.RadComboBoxItem __ctrl19 = __BuildControl__control218();
+            __ctrl.Add(__ctrl19);
+            Telerik.Web.UI.RadComboBoxItem __ctrl20 = __BuildControl__control219();
+            __ctrl.Add(__ctrl20);
+            Telerik.Web.UI.RadComboBoxItem __ctrl21 = __BuildControl__control220();
+            __ctrl.Add(__ctrl21);
+            Telerik.Web.UI.RadComboBoxItem __ctrl22 = __BuildControl__control221();
+            __ctrl.Add(__ctrl22);
+            Telerik.Web.UI.RadComboBoxItem __ctrl23 = __BuildControl__control222();
+            __ctrl.Add(__ctrl23);
+            Telerik.Web.UI.RadComboBoxItem __ctrl24 = __BuildControl__control223();
+            __ctrl.Add(__ctrl24);
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private global::Telerik.Web.UI.RadComboBox __BuildControlEmailReminderHour()
+        {
+            global::Telerik.Web.UI.RadComboBox __ctrl;
+            this.EmailReminderHour = __ctrl = new Telerik.Web.UI.RadComboBox();
+
+            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(this);
+            __ctrl.ID = "EmailReminderHour";
+            __ctrl.Skin = "Metro";
+            __ctrl.DropDownWidth = new Unit(280, UnitType.Pixel);
+            __ctrl.DropDownCssClass = "multipleRowsColumns";
+            __ctrl.Width = new Unit(45, UnitType.Pixel);
+            // The hours 00 to 23, in order.
+            __BuildControl__control199(__ctrl.Items);
+
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 37246, 3436, false });
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private global::System.Web.UI.LiteralControl __BuildControl__control224()
+        {
+            global::System.Web.UI.LiteralControl __ctrl;
+            __ctrl = new global::System.Web.UI.LiteralControl("\r\n                                                    &nbsp;Hour\r\n                                        </td>\r\n                                        <td style=\"vertical-align: top;\">\r\n                                                    ");
+
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 40682, 240, true });
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private Telerik.Web.UI.RadComboBoxItem __BuildControl__control226()
+        {
+            Telerik.Web.UI.RadComboBoxItem __ctrl;
+            __ctrl = new Telerik.Web.UI.RadComboBoxItem();
+            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(this);
+            __ctrl.Text = "00";
+            __ctrl.Value = "00";
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 41181, 48, false });
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private Telerik.Web.UI.RadComboBoxItem __BuildControl__control227()
+        {
+            Telerik.Web.UI.RadComboBoxItem __ctrl;
+            __ctrl = new Telerik.Web.UI.RadComboBoxItem();
+            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(this);
+            __ctrl.Text = "05";
+            __ctrl.Value = "05";
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 41283, 48, false });
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private Telerik.Web.UI.RadComboBoxItem __BuildControl__control228()
+        {
+            Telerik.Web.UI.RadComboBoxItem __ctrl;
+            __ctrl = new Telerik.Web.UI.RadComboBoxItem();
+            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(this);
+            __ctrl.Text = "10";
+            __ctrl.Value = "10";
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 41385, 48, false });
+            return __ctrl;
+        }
+
         /// <summary>
         /// Builds one entry of the reminder-minute drop-down. The sibling builders below differ
         /// only in the minute string, in steps of five.
@@ -578,6 +1130,188 @@ namespace ASP
 
             this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 47590, 4, true });
             return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private global::System.Web.UI.WebControls.LinkButton __BuildControlSaveButton()
+        {
+            global::System.Web.UI.WebControls.LinkButton __ctrl;
+            this.SaveButton = __ctrl = new global::System.Web.UI.WebControls.LinkButton();
+
+            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(this);
+            __ctrl.ID = "SaveButton";
+
+            System.Web.UI.IParserAccessor __parser = __ctrl;
+
+            global::System.Web.UI.LiteralControl __ctrl1;
+            __ctrl1 = __BuildControl__control251();
+            __parser.AddParsedSubObject(__ctrl1);
+
+            __ctrl.Click -= new System.EventHandler(this.SaveButton_Click);
+            __ctrl.Click += new System.EventHandler(this.SaveButton_Click);
+
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 47459, 152, false });
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private global::System.Web.UI.LiteralControl __BuildControl__control252()
+        {
+            global::System.Web.UI.LiteralControl __ctrl;
+            // Closes the two divs that control250 opens.
+            __ctrl = new global::System.Web.UI.LiteralControl("\r\n        </div>\r\n        </div>\r\n    ");
+
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 47611, 38, true });
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private Telerik.Web.UI.RadTab __BuildControl__control3()
+        {
+            Telerik.Web.UI.RadTab __ctrl;
+            __ctrl = new Telerik.Web.UI.RadTab();
+            __ctrl.Text = "Active Directory Options";
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private Telerik.Web.UI.RadTab __BuildControl__control4()
+        {
+            Telerik.Web.UI.RadTab __ctrl;
+            __ctrl = new Telerik.Web.UI.RadTab();
+            __ctrl.Text = "Branding";
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private Telerik.Web.UI.RadTab __BuildControl__control5()
+        {
+            Telerik.Web.UI.RadTab __ctrl;
+            __ctrl = new Telerik.Web.UI.RadTab();
+            __ctrl.Text = "Error Customizations";
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private Telerik.Web.UI.RadTab __BuildControl__control6()
+        {
+            Telerik.Web.UI.RadTab __ctrl;
+            __ctrl = new Telerik.Web.UI.RadTab();
+            __ctrl.Text = "Miscellaneous";
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private Telerik.Web.UI.RadTab __BuildControl__control7()
+        {
+            Telerik.Web.UI.RadTab __ctrl;
+            __ctrl = new Telerik.Web.UI.RadTab();
+            __ctrl.Text = "Password Expiry Reminder";
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private Telerik.Web.UI.RadTab __BuildControl__control8()
+        {
+            Telerik.Web.UI.RadTab __ctrl;
+            __ctrl = new Telerik.Web.UI.RadTab();
+            __ctrl.Text = "Syslog Server";
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private void __BuildControl__control2(Telerik.Web.UI.RadTabCollection __ctrl)
+        {
+            Telerik.Web.UI.RadTab __ctrl1 = __BuildControl__control3();
+            __ctrl.Add(__ctrl1);
+            Telerik.Web.UI.RadTab __ctrl2 = __BuildControl__control4();
+            __ctrl.Add(__ctrl2);
+            Telerik.Web.UI.RadTab __ctrl3 = __BuildControl__control5();
+            __ctrl.Add(__ctrl3);
+            Telerik.Web.UI.RadTab __ctrl4 = __BuildControl__control6();
+            __ctrl.Add(__ctrl4);
+            Telerik.Web.UI.RadTab __ctrl5 = __BuildControl__control7();
+            __ctrl.Add(__ctrl5);
+            Telerik.Web.UI.RadTab __ctrl6 = __BuildControl__control8();
+            __ctrl.Add(__ctrl6);
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private global::Telerik.Web.UI.RadTabStrip __BuildControlRadTabStrip1()
+        {
+            global::Telerik.Web.UI.RadTabStrip __ctrl;
+            this.RadTabStrip1 = __ctrl = new global::Telerik.Web.UI.RadTabStrip();
+            ((global::System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(this);
+            __ctrl.ID = "RadTabStrip1";
+            // Choosing a tab selects the page view of the same index in RadMultiPage1, so the tabs
+            // are listed in page-view order.
+            __ctrl.MultiPageID = "RadMultiPage1";
+            __ctrl.SelectedIndex = 0;
+            __BuildControl__control2(__ctrl.Tabs);
+
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 6466, 615, false });
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private global::System.Web.UI.HtmlControls.HtmlForm __BuildControlform1()
+        {
+            global::System.Web.UI.HtmlControls.HtmlForm __ctrl;
+            this.form1 = __ctrl = new global::System.Web.UI.HtmlControls.HtmlForm();
+            __ctrl.ID = "form1";
+
+            System.Web.UI.IParserAccessor __parser = __ctrl;
+
+            __parser.AddParsedSubObject(this.__BuildControlRadTabStrip1());
+            __parser.AddParsedSubObject(this.__BuildControlRadMultiPage1());
+            __parser.AddParsedSubObject(this.__BuildControl__control250());
+            __parser.AddParsedSubObject(this.__BuildControlSaveButton());
+            __parser.AddParsedSubObject(this.__BuildControl__control252());
+
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 6440, 41233, false });
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private global::System.Web.UI.LiteralControl __BuildControl__control1()
+        {
+            global::System.Web.UI.LiteralControl __ctrl;
+            __ctrl = new global::System.Web.UI.LiteralControl("<!DOCTYPE html>\r\n\r\n<html xmlns=\"http://www.w3.org/1999/xhtml\">\r\n<head>\r\n    <title>System Settings</title>\r\n</head>\r\n<body>\r\n    ");
+
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 6311, 129, true });
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private global::System.Web.UI.LiteralControl __BuildControl__control253()
+        {
+            global::System.Web.UI.LiteralControl __ctrl;
+            __ctrl = new global::System.Web.UI.LiteralControl("\r\n</body>\r\n</html>\r\n");
+
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 47673, 20, true });
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        private void __BuildControlTree(admin_passwordresetportal_systemsettings_default_aspx __ctrl)
+        {
+            System.Web.UI.IParserAccessor __parser = __ctrl;
+
+            __parser.AddParsedSubObject(this.__BuildControl__control1());
+            __parser.AddParsedSubObject(this.__BuildControlform1());
+            __parser.AddParsedSubObject(this.__BuildControl__control253());
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        protected override void FrameworkInitialize()
+        {
+            base.FrameworkInitialize();
+            this.__BuildControlTree(this);
+        }
+
+        // Visual Studio's Page Inspector reads this trace data; nothing here does.
+        private void __PageInspector_SetTraceData(object[] traceData)
+        {
         }
     }
 }

@@ -6,6 +6,86 @@ namespace ASP
 {
 	public partial class admin_passwordresetportal_systemsettings_default_aspx
 	{
+		private LiteralControl __BuildControl__control142()
+		{
+			return new LiteralControl("\r\n                    <div style=\"padding: 10px;\">\r\n                        <br />\r\n                        <fieldset style=\"height: 100%;\">\r\n                            <legend class=\"title\">Branding</legend>\r\n                            <div style=\"padding: 10px;\">\r\n                                <strong>CSS File:</strong><br />\r\n                                ");
+		}
+
+		/// <summary>
+		/// Stylesheet the portal uses; set up as the portal address box is.
+		/// </summary>
+		private TextBox __BuildControlCSSFile()
+		{
+			TextBox textBox = new TextBox();
+			CSSFile = textBox;
+			textBox.ApplyStyleSheetSkin(this);
+			textBox.ID = "CSSFile";
+			textBox.MaxLength = 200;
+			textBox.Width = new Unit(420d, UnitType.Pixel);
+			return textBox;
+		}
+
+		private LiteralControl __BuildControl__control152()
+		{
+			return new LiteralControl("\r\n                                <br /><br />\r\n                                ");
+		}
+
+		private LiteralControl __BuildControl__control153()
+		{
+			return new LiteralControl("Preview Mobile");
+		}
+
+		private LinkButton __BuildControlPreviewMobileButton()
+		{
+			LinkButton button = new LinkButton();
+			PreviewMobileButton = button;
+			button.ApplyStyleSheetSkin(this);
+			button.ID = "PreviewMobileButton";
+			button.Click += PreviewMobileButton_Click;
+			IParserAccessor parser = button;
+			parser.AddParsedSubObject(__BuildControl__control153());
+			return button;
+		}
+
+		private LiteralControl __BuildControl__control154()
+		{
+			return new LiteralControl("\r\n                                &nbsp;&nbsp;\r\n                                ");
+		}
+
+		private LiteralControl __BuildControl__control155()
+		{
+			return new LiteralControl("Preview Desktop");
+		}
+
+		private LinkButton __BuildControlPreviewDesktopButton()
+		{
+			LinkButton button = new LinkButton();
+			PreviewDesktopButton = button;
+			button.ApplyStyleSheetSkin(this);
+			button.ID = "PreviewDesktopButton";
+			button.Click += PreviewDesktopButton_Click;
+			IParserAccessor parser = button;
+			parser.AddParsedSubObject(__BuildControl__control155());
+			return button;
+		}
+
+		private LiteralControl __BuildControl__control156()
+		{
+			return new LiteralControl("\r\n                                <br /><br />\r\n                                <div>\r\n                                ");
+		}
+
+		/// <summary>
+		/// Where the preview of the portal shows.
+		/// </summary>
+		private Panel __BuildControlgalleriesPanel()
+		{
+			Panel panel = new Panel();
+			galleriesPanel = panel;
+			panel.ApplyStyleSheetSkin(this);
+			panel.ID = "galleriesPanel";
+			return panel;
+		}
+
 		private LiteralControl __BuildControl__control162()
 		{
 			return new LiteralControl("\r\n                                </div>\r\n                            </div>\r\n                        </fieldset>\r\n                        <br />\r\n                    </div>\r\n                ");
