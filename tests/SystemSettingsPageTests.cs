@@ -119,4 +119,50 @@ public class SystemSettingsPageTests
 		using (WebClient client = Client())
 			Assert.That(client.DownloadString(Site + "/no-such-page.aspx"), Is.Empty);
 	}
+
+	[Test]
+	public void SavedValuesOfEveryTabComeBackWhenThePageIsOpenedAnew()
+	{
+		string subject = "Expiry " + Guid.NewGuid();
+		PostBack(Open(), "SaveButton", "", new NameValueCollection
+		{
+			{ "CSSFile", "portal.css" },
+			{ "EnrollmentError", "<p>Finish <b>enrollment</b> first.</p>" },
+			{ "EventLogMonitor", "30" },
+			{ "SendReminderEmailDays$1", "3" },
+			{ "SendReminderEmailDays$3", "7" },
+			{ "EmailReminderHour", "07" },
+			{ "EmailReminderMinute", "35" },
+			{ "ExpiringPasswordEmailSubject", subject },
+			{ "SyslogServer", "syslog.example" },
+		});
+
+		string page = Open();
+		NameValueCollection form = Fields(page);
+		Assert.That(form["CSSFile"], Is.EqualTo("portal.css"));
+		Assert.That(form["EnrollmentError"], Is.EqualTo("<p>Finish <b>enrollment</b> first.</p>"));
+		Assert.That(form["EventLogMonitor"], Is.EqualTo("30"));
+		Assert.That(form.AllKeys.Where(key => key.StartsWith("SendReminderEmailDays")).Select(key => form[key]), Is.EqualTo(new[] { "3", "7" }));
+		Assert.That(form["EmailReminderHour"], Is.EqualTo("07"));
+		Assert.That(form["EmailReminderMinute"], Is.EqualTo("35"));
+		Assert.That(form["ExpiringPasswordEmailSubject"], Is.EqualTo(subject));
+		Assert.That(form["SyslogServer"], Is.EqualTo("syslog.example"));
+		Assert.That(form["SyslogServerPort"], Is.EqualTo("514"));
+
+		// A postback keeps what was posted: the saved settings are put in on a first load only.
+		PostBack(page, "SaveButton", "", new NameValueCollection { { "SyslogServer", "other.example" } });
+		Assert.That(Fields(Open())["SyslogServer"], Is.EqualTo("other.example"));
+	}
+
+	[Test]
+	public void EachPreviewButtonShowsThePortalInAFrameOfItsOwnSize()
+	{
+		NameValueCollection portal = new NameValueCollection { { "PasswordResetPortalURL", "http://portal.example/reset" } };
+		string page = Open();
+
+		Assert.That(PostBack(page, "PreviewMobileButton", "", portal),
+			Does.Contain("<iframe src=\"http://portal.example/reset\" width=\"375\" height=\"667\">"));
+		Assert.That(PostBack(page, "PreviewDesktopButton", "", portal),
+			Does.Contain("<iframe src=\"http://portal.example/reset\" width=\"1366\" height=\"768\">"));
+	}
 }
