@@ -38,8 +38,9 @@ namespace Telerik.Web.UI
 		{
 			for (int index = 0; index < tabs.Count; index++)
 			{
+				writer.AddStyleAttribute(HtmlTextWriterStyle.Padding, "0 8px");
 				if (index == SelectedIndex)
-					writer.AddAttribute(HtmlTextWriterAttribute.Class, "selected");
+					writer.AddStyleAttribute(HtmlTextWriterStyle.FontWeight, "bold");
 				writer.AddAttribute(HtmlTextWriterAttribute.Href,
 					Page.ClientScript.GetPostBackClientHyperlink(this, index.ToString(CultureInfo.InvariantCulture)));
 				writer.RenderBeginTag(HtmlTextWriterTag.A);
