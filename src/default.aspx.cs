@@ -75,10 +75,10 @@ public partial class admin_passwordresetportal_systemsettings_default : System.W
 			comboBox.SelectedValue = settings.Get(comboBox.ID) ?? comboBox.SelectedValue;
 		foreach (RadEditor editor in Editors)
 			editor.Content = settings.Get(editor.ID) ?? editor.Content;
-		string days = settings.Get(SendReminderEmailDays.ID);
+		string[] days = settings.Get(SendReminderEmailDays.ID)?.Split(',');
 		if (days != null)
 			foreach (ListItem day in SendReminderEmailDays.Items)
-				day.Selected = days.Split(',').Contains(day.Value);
+				day.Selected = days.Contains(day.Value);
 	}
 
 	protected void SaveButton_Click(object sender, EventArgs e)
