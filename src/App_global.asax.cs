@@ -32,9 +32,13 @@ public partial class global : HttpApplication
 	void Application_Error(object sender, EventArgs e)
 	{
 		Application.Lock();
-		// Clears the error, so every unhandled error is dropped here and no error page or rethrow
-		// follows.
+		// Clears the error and answers in its place with the error's status and a short error page,
+		// so that no unhandled error reaches the user as a blank or partial page that reads as success.
+		HttpException error = HttpContext.Current.Server.GetLastError() as HttpException;
 		HttpContext.Current.ClearError();
+		HttpContext.Current.Response.Clear();
+		HttpContext.Current.Response.StatusCode = error != null ? error.GetHttpCode() : 500;
+		HttpContext.Current.Response.Write(HttpContext.Current.Response.StatusDescription);
 		// Code that runs when an unhandled error occurs
 
 

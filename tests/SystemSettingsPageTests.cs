@@ -114,10 +114,16 @@ public class SystemSettingsPageTests
 	}
 
 	[Test]
-	public void AnUnhandledErrorAnswersWithAnEmptyBody()
+	public void AnUnhandledErrorAnswersWithItsStatusAndAnErrorPage()
 	{
 		using (WebClient client = Client())
-			Assert.That(client.DownloadString(Site + "/no-such-page.aspx"), Is.Empty);
+		{
+			WebException error = Assert.Throws<WebException>(() => client.DownloadString(Site + "/no-such-page.aspx"));
+			HttpWebResponse response = (HttpWebResponse)error.Response;
+			Assert.That(response.StatusCode, Is.EqualTo(HttpStatusCode.NotFound));
+			using (System.IO.StreamReader body = new System.IO.StreamReader(response.GetResponseStream()))
+				Assert.That(body.ReadToEnd(), Is.EqualTo("Not Found"));
+		}
 	}
 
 	[Test]
