@@ -1124,8 +1124,8 @@ namespace ASP
         private global::System.Web.UI.LiteralControl __BuildControl__control251()
         {
             global::System.Web.UI.LiteralControl __ctrl;
-            // Only the word Save, added as child content, presumably of the save button, so the
-            // label is fixed markup text.
+            // The Save button's label, added as its child content, so the label is fixed markup
+            // text.
             __ctrl = new global::System.Web.UI.LiteralControl("Save");
 
             this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 47590, 4, true });
