@@ -1,5 +1,4 @@
 // Stand-in for Telerik's RadComboBox: a select of its items whose posted choice is read back.
-using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Collections.Specialized;
 using System.Linq;
